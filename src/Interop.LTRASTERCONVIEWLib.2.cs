@@ -93,6 +93,28 @@ namespace LTRASTERCONVIEWLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern LEADOwnerAction OwnerAction([In()] int lActionID);
+        
+        public virtual extern event _ILEADRasterContainerViewerEvents_ResizeEventHandler Resize;
+        
+        public virtual extern event _ILEADRasterContainerViewerEvents_KeyPressEventHandler KeyPress;
+        
+        public virtual extern event _ILEADRasterContainerViewerEvents_ClickEventHandler Click;
+        
+        public virtual extern event _ILEADRasterContainerViewerEvents_DblClickEventHandler DblClick;
+        
+        public virtual extern event _ILEADRasterContainerViewerEvents_CellTagEventHandler CellTag;
+        
+        public virtual extern event _ILEADRasterContainerViewerEvents_KeyDownEventHandler KeyDown;
+        
+        public virtual extern event _ILEADRasterContainerViewerEvents_KeyUpEventHandler KeyUp;
+        
+        public virtual extern event _ILEADRasterContainerViewerEvents_MouseMoveEventHandler MouseMove;
+        
+        public virtual extern event _ILEADRasterContainerViewerEvents_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event _ILEADRasterContainerViewerEvents_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event _ILEADRasterContainerViewerEvents_MouseWheelEventHandler MouseWheel;
     }
     
     /// <summary>
@@ -443,79 +465,99 @@ namespace LTRASTERCONVIEWLib
     }
     
     /// <summary>
+    /// The .NET face of _ILEADRasterContainerViewerEvents: one event for each of its methods,
+    /// typed by the delegates below.
+    /// </summary>
+    [ComVisible(false)]
+    public interface _ILEADRasterContainerViewerEvents_Event
+    {
+        
+        event _ILEADRasterContainerViewerEvents_ResizeEventHandler Resize;
+        
+        event _ILEADRasterContainerViewerEvents_KeyPressEventHandler KeyPress;
+        
+        event _ILEADRasterContainerViewerEvents_ClickEventHandler Click;
+        
+        event _ILEADRasterContainerViewerEvents_DblClickEventHandler DblClick;
+        
+        event _ILEADRasterContainerViewerEvents_CellTagEventHandler CellTag;
+        
+        event _ILEADRasterContainerViewerEvents_KeyDownEventHandler KeyDown;
+        
+        event _ILEADRasterContainerViewerEvents_KeyUpEventHandler KeyUp;
+        
+        event _ILEADRasterContainerViewerEvents_MouseMoveEventHandler MouseMove;
+        
+        event _ILEADRasterContainerViewerEvents_MouseDownEventHandler MouseDown;
+        
+        event _ILEADRasterContainerViewerEvents_MouseUpEventHandler MouseUp;
+        
+        event _ILEADRasterContainerViewerEvents_MouseWheelEventHandler MouseWheel;
+    }
+    
+    /// <summary>
     /// Use to attach and detach EventHandler for the COM object events
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ILEADRasterContainerViewerEvents_ResizeEventHandler();
     
     /// <summary>
     /// Use to attach and detach EventHandler for the COM object events
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ILEADRasterContainerViewerEvents_KeyPressEventHandler(short KeyAscii);
     
     /// <summary>
     /// Use to attach and detach EventHandler for the COM object events
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ILEADRasterContainerViewerEvents_ClickEventHandler();
     
     /// <summary>
     /// Use to attach and detach EventHandler for the COM object events
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ILEADRasterContainerViewerEvents_DblClickEventHandler();
     
     /// <summary>
     /// Use to attach and detach EventHandler for the COM object events
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ILEADRasterContainerViewerEvents_CellTagEventHandler(int hDC, int lCellIndex, int lLeft, int lTop, int lWidth, int lHeight);
     
     /// <summary>
     /// Use to attach and detach EventHandler for the COM object events
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ILEADRasterContainerViewerEvents_KeyDownEventHandler(short KeyCode, short Shift, int lActionID, int lCount);
     
     /// <summary>
     /// Use to attach and detach EventHandler for the COM object events
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ILEADRasterContainerViewerEvents_KeyUpEventHandler(short KeyCode, short Shift, int lActionID, int lCount);
     
     /// <summary>
     /// Use to attach and detach EventHandler for the COM object events
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ILEADRasterContainerViewerEvents_MouseMoveEventHandler(short Button, short Shift, float x, float y, int lActionID, int lCount);
     
     /// <summary>
     /// Use to attach and detach EventHandler for the COM object events
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ILEADRasterContainerViewerEvents_MouseDownEventHandler(short Button, short Shift, float x, float y, int lActionID, int lCount);
     
     /// <summary>
     /// Use to attach and detach EventHandler for the COM object events
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ILEADRasterContainerViewerEvents_MouseUpEventHandler(short Button, short Shift, float x, float y, int lActionID, int lCount);
     
     /// <summary>
     /// Use to attach and detach EventHandler for the COM object events
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ILEADRasterContainerViewerEvents_MouseWheelEventHandler(short nDelta, short Shift, float x, float y, int lActionID, int lCount);
 }

@@ -3,6 +3,211 @@ namespace LTRASTERCONVIEWLib
     using System.Runtime.InteropServices;
     
     /// <summary>
+    /// ILEADContainerViewerProperties interface: the container settings that
+    /// ContainerIncludedParametersConstants names, in that enum's bit order.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("00140D26-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface ILEADContainerViewerProperties
+    {
+        
+        /// <summary>
+        /// No type library is at hand for this interface: its Guid is the next free number of the
+        /// series the other types use, and each property's DispId is its bit's place in
+        /// ContainerIncludedParametersConstants, counted from 1 (RowCount, 0x1, is 1).
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1)))]
+        int RowCount
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
+        int ColumnCount
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(3)))]
+        uint EmptyCellBackgroundColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
+        uint BackgroundColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        uint TextColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        uint ShadowColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        uint RulerInColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+        uint RulerOutColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(9)))]
+        uint ActiveCellBorderColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        uint NonActiveCellBorderColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        uint ActiveSubCellBorderColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        int DefaultCursor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(13)))]
+        int VerticalResizeCursor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(14)))]
+        int HorizontalResizeCursor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(15)))]
+        int BothResizeCursor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(16)))]
+        bool AutoScroll
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(17)))]
+        CellsMaintenanceConstants CellMaintenance
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(18)))]
+        bool ShowFreezeText
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+        BorderStyleConstants CellBorderStyle
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+        CellsTextQualityConstants TextQuality
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(21)))]
+        RulerStyleConstants RulerStyle
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+    }
+    
+    /// <summary>
     /// ILEADMagnifyGlassAction 接口
     /// </summary>
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
@@ -391,6 +596,106 @@ namespace LTRASTERCONVIEWLib
     }
     
     /// <summary>
+    /// The coclass interface of LEADAlphaActionClass. It has the Guid of ILEADAlphaAction and no members of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("00140D1C-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LEADAlphaActionClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface LEADAlphaAction : ILEADAlphaAction
+    {
+    }
+    
+    /// <summary>
+    /// The coclass interface of LEADContainerViewerPropertiesClass. It has the Guid of ILEADContainerViewerProperties and no members of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("00140D26-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LEADContainerViewerPropertiesClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface LEADContainerViewerProperties : ILEADContainerViewerProperties
+    {
+    }
+    
+    /// <summary>
+    /// The coclass interface of LEADMagnifyGlassActionClass. It has the Guid of ILEADMagnifyGlassAction and no members of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("00140D22-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LEADMagnifyGlassActionClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface LEADMagnifyGlassAction : ILEADMagnifyGlassAction
+    {
+    }
+    
+    /// <summary>
+    /// The coclass interface of LEADOffsetActionClass. It has the Guid of ILEADOffsetAction and no members of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("00140D1A-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LEADOffsetActionClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface LEADOffsetAction : ILEADOffsetAction
+    {
+    }
+    
+    /// <summary>
+    /// The coclass interface of LEADOwnerActionClass. It has the Guid of ILEADOwnerAction and no members of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("00140D24-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LEADOwnerActionClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface LEADOwnerAction : ILEADOwnerAction
+    {
+    }
+    
+    /// <summary>
+    /// The coclass interface of LEADRasterContainerCellClass. It has the Guid of ILEADRasterContainerCell and no members of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("00140D16-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LEADRasterContainerCellClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface LEADRasterContainerCell : ILEADRasterContainerCell
+    {
+    }
+    
+    /// <summary>
+    /// The coclass interface of LEADRasterContainerViewerClass. It has the Guid of ILEADRasterContainerViewer and no members of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("00140D14-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LEADRasterContainerViewerClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface LEADRasterContainerViewer : ILEADRasterContainerViewer, _ILEADRasterContainerViewerEvents_Event
+    {
+    }
+    
+    /// <summary>
+    /// The coclass interface of LEADScaleActionClass. It has the Guid of ILEADScaleAction and no members of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("00140D1E-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LEADScaleActionClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface LEADScaleAction : ILEADScaleAction
+    {
+    }
+    
+    /// <summary>
+    /// The coclass interface of LEADStackActionClass. It has the Guid of ILEADStackAction and no members of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("00140D20-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LEADStackActionClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface LEADStackAction : ILEADStackAction
+    {
+    }
+    
+    /// <summary>
+    /// The coclass interface of LEADWindowLevelActionClass. It has the Guid of ILEADWindowLevelAction and no members of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("00140D18-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LEADWindowLevelActionClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface LEADWindowLevelAction : ILEADWindowLevelAction
+    {
+    }
+    
+    /// <summary>
     /// LEADAlphaActionClass COM 类
     /// </summary>
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -432,6 +737,207 @@ namespace LTRASTERCONVIEWLib
         [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetKeyboardAction(MouseDirectionConstants Direction, [System.Runtime.InteropServices.In()] int lFlags);
+    }
+    
+    /// <summary>
+    /// LEADContainerViewerPropertiesClass COM class: the settings object that a caller creates and
+    /// hands to SetContainerProperties and GetContainerProperties.
+    /// </summary>
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.GuidAttribute("00140D27-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.ComImport()]
+    public class LEADContainerViewerPropertiesClass : ILEADContainerViewerProperties, LEADContainerViewerProperties
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1)))]
+        public virtual extern int RowCount
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
+        public virtual extern int ColumnCount
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(3)))]
+        public virtual extern uint EmptyCellBackgroundColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
+        public virtual extern uint BackgroundColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        public virtual extern uint TextColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        public virtual extern uint ShadowColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        public virtual extern uint RulerInColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+        public virtual extern uint RulerOutColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(9)))]
+        public virtual extern uint ActiveCellBorderColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        public virtual extern uint NonActiveCellBorderColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        public virtual extern uint ActiveSubCellBorderColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        public virtual extern int DefaultCursor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(13)))]
+        public virtual extern int VerticalResizeCursor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(14)))]
+        public virtual extern int HorizontalResizeCursor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(15)))]
+        public virtual extern int BothResizeCursor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(16)))]
+        public virtual extern bool AutoScroll
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(17)))]
+        public virtual extern CellsMaintenanceConstants CellMaintenance
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(18)))]
+        public virtual extern bool ShowFreezeText
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+        public virtual extern BorderStyleConstants CellBorderStyle
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+        public virtual extern CellsTextQualityConstants TextQuality
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(21)))]
+        public virtual extern RulerStyleConstants RulerStyle
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
     }
     
     /// <summary>

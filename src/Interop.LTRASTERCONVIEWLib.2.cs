@@ -466,8 +466,9 @@ namespace LTRASTERCONVIEWLib
     
     /// <summary>
     /// The .NET face of _ILEADRasterContainerViewerEvents: one event for each of its methods,
-    /// typed by the delegates below.
+    /// typed by the delegates below. Handlers are added and removed through the event provider.
     /// </summary>
+    [ComEventInterface(typeof(_ILEADRasterContainerViewerEvents), typeof(_ILEADRasterContainerViewerEvents_EventProvider))]
     [ComVisible(false)]
     public interface _ILEADRasterContainerViewerEvents_Event
     {

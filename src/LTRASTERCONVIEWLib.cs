@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices.ComTypes;
@@ -155,6 +156,138 @@ namespace LTRASTERCONVIEWLib
             m_ClickDelegate = null;
             m_KeyPressDelegate = null;
             m_ResizeDelegate = null;
+        }
+    }
+
+    /// <summary>
+    /// Adds and removes the handlers of the viewer's events. The runtime creates it with the viewer
+    /// object when a handler is first added. Each handler gets a sink of its own, advised on the
+    /// viewer's connection point for _ILEADRasterContainerViewerEvents.
+    /// </summary>
+    internal sealed class _ILEADRasterContainerViewerEvents_EventProvider : _ILEADRasterContainerViewerEvents_Event, IDisposable
+    {
+        // Fields
+        private readonly IConnectionPointContainer m_ConnectionPointContainer;
+        private IConnectionPoint m_ConnectionPoint;
+        private readonly List<_ILEADRasterContainerViewerEvents_SinkHelper> m_aEventSinkHelpers = new List<_ILEADRasterContainerViewerEvents_SinkHelper>();
+
+        public _ILEADRasterContainerViewerEvents_EventProvider(object pSrc)
+        {
+            m_ConnectionPointContainer = (IConnectionPointContainer)pSrc;
+        }
+
+        /// <summary>
+        /// Finds the connection point on the first add, then advises a new sink whose one delegate
+        /// field setDelegate sets. The sink keeps the cookie that Advise hands back.
+        /// </summary>
+        private void Add(Action<_ILEADRasterContainerViewerEvents_SinkHelper> setDelegate)
+        {
+            lock (m_aEventSinkHelpers)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Guid events = typeof(_ILEADRasterContainerViewerEvents).GUID;
+                    m_ConnectionPointContainer.FindConnectionPoint(ref events, out m_ConnectionPoint);
+                }
+                _ILEADRasterContainerViewerEvents_SinkHelper sink = new _ILEADRasterContainerViewerEvents_SinkHelper();
+                setDelegate(sink);
+                m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+                m_aEventSinkHelpers.Add(sink);
+            }
+        }
+
+        /// <summary>
+        /// Unadvises and drops the first sink whose delegate, read by getDelegate, is the handler.
+        /// </summary>
+        private void Remove(Delegate handler, Func<_ILEADRasterContainerViewerEvents_SinkHelper, Delegate> getDelegate)
+        {
+            lock (m_aEventSinkHelpers)
+            {
+                int index = m_aEventSinkHelpers.FindIndex(sink => Equals(getDelegate(sink), handler));
+                if (index >= 0)
+                {
+                    m_ConnectionPoint.Unadvise(m_aEventSinkHelpers[index].m_dwCookie);
+                    m_aEventSinkHelpers.RemoveAt(index);
+                }
+            }
+        }
+
+        public event _ILEADRasterContainerViewerEvents_ResizeEventHandler Resize
+        {
+            add { Add(sink => sink.m_ResizeDelegate = value); }
+            remove { Remove(value, sink => sink.m_ResizeDelegate); }
+        }
+
+        public event _ILEADRasterContainerViewerEvents_KeyPressEventHandler KeyPress
+        {
+            add { Add(sink => sink.m_KeyPressDelegate = value); }
+            remove { Remove(value, sink => sink.m_KeyPressDelegate); }
+        }
+
+        public event _ILEADRasterContainerViewerEvents_ClickEventHandler Click
+        {
+            add { Add(sink => sink.m_ClickDelegate = value); }
+            remove { Remove(value, sink => sink.m_ClickDelegate); }
+        }
+
+        public event _ILEADRasterContainerViewerEvents_DblClickEventHandler DblClick
+        {
+            add { Add(sink => sink.m_DblClickDelegate = value); }
+            remove { Remove(value, sink => sink.m_DblClickDelegate); }
+        }
+
+        public event _ILEADRasterContainerViewerEvents_CellTagEventHandler CellTag
+        {
+            add { Add(sink => sink.m_CellTagDelegate = value); }
+            remove { Remove(value, sink => sink.m_CellTagDelegate); }
+        }
+
+        public event _ILEADRasterContainerViewerEvents_KeyDownEventHandler KeyDown
+        {
+            add { Add(sink => sink.m_KeyDownDelegate = value); }
+            remove { Remove(value, sink => sink.m_KeyDownDelegate); }
+        }
+
+        public event _ILEADRasterContainerViewerEvents_KeyUpEventHandler KeyUp
+        {
+            add { Add(sink => sink.m_KeyUpDelegate = value); }
+            remove { Remove(value, sink => sink.m_KeyUpDelegate); }
+        }
+
+        public event _ILEADRasterContainerViewerEvents_MouseMoveEventHandler MouseMove
+        {
+            add { Add(sink => sink.m_MouseMoveDelegate = value); }
+            remove { Remove(value, sink => sink.m_MouseMoveDelegate); }
+        }
+
+        public event _ILEADRasterContainerViewerEvents_MouseDownEventHandler MouseDown
+        {
+            add { Add(sink => sink.m_MouseDownDelegate = value); }
+            remove { Remove(value, sink => sink.m_MouseDownDelegate); }
+        }
+
+        public event _ILEADRasterContainerViewerEvents_MouseUpEventHandler MouseUp
+        {
+            add { Add(sink => sink.m_MouseUpDelegate = value); }
+            remove { Remove(value, sink => sink.m_MouseUpDelegate); }
+        }
+
+        public event _ILEADRasterContainerViewerEvents_MouseWheelEventHandler MouseWheel
+        {
+            add { Add(sink => sink.m_MouseWheelDelegate = value); }
+            remove { Remove(value, sink => sink.m_MouseWheelDelegate); }
+        }
+
+        public void Dispose()
+        {
+            lock (m_aEventSinkHelpers)
+            {
+                foreach (_ILEADRasterContainerViewerEvents_SinkHelper sink in m_aEventSinkHelpers)
+                {
+                    m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                }
+                m_aEventSinkHelpers.Clear();
+            }
         }
     }
 

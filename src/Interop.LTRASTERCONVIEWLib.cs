@@ -6,7 +6,7 @@ namespace LTRASTERCONVIEWLib
     /// ILEADContainerViewerProperties interface: the container settings that
     /// ContainerIncludedParametersConstants names, in that enum's bit order.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("00140D26-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ILEADContainerViewerProperties
@@ -17,7 +17,7 @@ namespace LTRASTERCONVIEWLib
         /// series the other types use, and each property's DispId is its bit's place in
         /// ContainerIncludedParametersConstants, counted from 1 (RowCount, 0x1, is 1).
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         int RowCount
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -26,7 +26,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         int ColumnCount
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -35,7 +35,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         uint EmptyCellBackgroundColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -44,7 +44,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         uint BackgroundColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -53,7 +53,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         uint TextColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -62,7 +62,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         uint ShadowColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -71,7 +71,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         uint RulerInColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -80,7 +80,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
         uint RulerOutColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -89,7 +89,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(9)))]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
         uint ActiveCellBorderColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -98,7 +98,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         uint NonActiveCellBorderColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -107,7 +107,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         uint ActiveSubCellBorderColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -116,7 +116,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         int DefaultCursor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -125,7 +125,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(13)))]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
         int VerticalResizeCursor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -134,7 +134,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(14)))]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
         int HorizontalResizeCursor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -143,7 +143,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(15)))]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
         int BothResizeCursor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -152,7 +152,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(16)))]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
         bool AutoScroll
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -161,7 +161,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(17)))]
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
         CellsMaintenanceConstants CellMaintenance
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -170,7 +170,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(18)))]
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
         bool ShowFreezeText
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -179,7 +179,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
         BorderStyleConstants CellBorderStyle
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -188,7 +188,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
         CellsTextQualityConstants TextQuality
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -197,7 +197,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(21)))]
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
         RulerStyleConstants RulerStyle
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -210,7 +210,7 @@ namespace LTRASTERCONVIEWLib
     /// <summary>
     /// ILEADMagnifyGlassAction 接口
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("00140D22-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ILEADMagnifyGlassAction
@@ -221,7 +221,7 @@ namespace LTRASTERCONVIEWLib
         /// callers find members by ID, so renumbering one sends the call to a different native
         /// member.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetMouseButtonAction([System.Runtime.InteropServices.In()] MouseButtonConstants MouseButton);
         
@@ -229,7 +229,7 @@ namespace LTRASTERCONVIEWLib
         /// The bool is passed to the native side as a COM boolean argument. lFlags goes through
         /// unchanged.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short ActivateAction(bool bActive, [System.Runtime.InteropServices.In()] int lFlags);
         
@@ -238,11 +238,11 @@ namespace LTRASTERCONVIEWLib
         /// take no cell index or action level. They cannot be aimed at a single cell through this
         /// interface.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetAction();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetAction();
     }
@@ -250,7 +250,7 @@ namespace LTRASTERCONVIEWLib
     /// <summary>
     /// ILEADOffsetAction 接口
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("00140D1A-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ILEADOffsetAction
@@ -261,7 +261,7 @@ namespace LTRASTERCONVIEWLib
         /// vtable. Keep the declaration order of members as it stands, because vtable slots follow
         /// that order, not the DispId.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetKeyboardAction([System.Runtime.InteropServices.In()] MouseDirectionConstants Direction);
         
@@ -269,11 +269,11 @@ namespace LTRASTERCONVIEWLib
         /// Only this and the other non-magnifier actions take lFlags with the mouse button. The
         /// magnifying glass binding takes the button alone.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetMouseButtonAction([System.Runtime.InteropServices.In()] MouseButtonConstants MouseButton, [System.Runtime.InteropServices.In()] int lFlags);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short ActivateAction(bool bActive, [System.Runtime.InteropServices.In()] int lFlags);
         
@@ -281,7 +281,7 @@ namespace LTRASTERCONVIEWLib
         /// The ActionLevel value picks the scope the action applies to. lCellIndex names the target
         /// cell within that scope.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetAction([System.Runtime.InteropServices.In()] int lCellIndex, ActionLevelConstants ActionLevel);
         
@@ -289,7 +289,7 @@ namespace LTRASTERCONVIEWLib
         /// GetAction takes the same cell index and level pair as SetAction. Pass the same pair to
         /// read back the setting that SetAction made.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetAction([System.Runtime.InteropServices.In()] int lCellIndex, ActionLevelConstants ActionLevel);
         
@@ -297,7 +297,7 @@ namespace LTRASTERCONVIEWLib
         /// The key binding is looked up per direction. Asking for one direction tells nothing about
         /// the others.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetKeyboardAction([System.Runtime.InteropServices.In()] MouseDirectionConstants Direction, [System.Runtime.InteropServices.In()] int lFlags);
     }
@@ -305,7 +305,7 @@ namespace LTRASTERCONVIEWLib
     /// <summary>
     /// ILEADOwnerAction 接口
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("00140D24-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ILEADOwnerAction
@@ -315,11 +315,11 @@ namespace LTRASTERCONVIEWLib
         /// Owner actions are bound to keys and buttons like the built-in actions, but SetAction and
         /// GetAction here take no cell or level.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetKeyboardAction([System.Runtime.InteropServices.In()] MouseDirectionConstants Direction);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetMouseButtonAction([System.Runtime.InteropServices.In()] MouseButtonConstants MouseButton, [System.Runtime.InteropServices.In()] int lFlags);
         
@@ -327,19 +327,19 @@ namespace LTRASTERCONVIEWLib
         /// The second parameter is named lFlag here, not lFlags as in the other actions. COM
         /// matches arguments by position and DispId, so the name does not change the call.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short ActivateAction(bool bActive, [System.Runtime.InteropServices.In()] int lFlag);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetAction();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetAction();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetKeyboardAction([System.Runtime.InteropServices.In()] MouseDirectionConstants Direction, [System.Runtime.InteropServices.In()] int lFlags);
     }
@@ -347,7 +347,7 @@ namespace LTRASTERCONVIEWLib
     /// <summary>
     /// ILEADRasterContainerCell 接口
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("00140D16-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ILEADRasterContainerCell
@@ -357,7 +357,7 @@ namespace LTRASTERCONVIEWLib
         /// The target is an index in the viewer's cell list. Moving this cell changes the indexes
         /// of the cells between its old and new positions.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(14)))]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short RepositionCell([System.Runtime.InteropServices.In()] int lTargetCellIndex);
         
@@ -366,7 +366,7 @@ namespace LTRASTERCONVIEWLib
         /// no check on this side. lRow together with Align sets where the tag is drawn within the
         /// cell.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(15)))]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short AddTag([System.Runtime.InteropServices.In()] int lRow, CellAlignConstants Align, CellTagConstants TagType, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string String, [System.Runtime.InteropServices.In()] int lFlag);
         
@@ -374,7 +374,7 @@ namespace LTRASTERCONVIEWLib
         /// pRasterList is marshaled as IDispatch, so the object passed in must expose IDispatch or
         /// the marshaling fails. bCleanImages is passed as a COM boolean.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(16)))]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short InsertBitmapList([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pRasterList, bool bCleanImages, [System.Runtime.InteropServices.In()] int lFlag);
     }
@@ -382,7 +382,7 @@ namespace LTRASTERCONVIEWLib
     /// <summary>
     /// ILEADRasterContainerViewer 接口
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("00140D14-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ILEADRasterContainerViewer
@@ -392,7 +392,7 @@ namespace LTRASTERCONVIEWLib
         /// lCellIndex is the position the new cell takes. Cells already at or after that position
         /// move up by one.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short InsertCell([System.Runtime.InteropServices.In()] int lCellIndex, [System.Runtime.InteropServices.In()] int lFlag);
         
@@ -400,7 +400,7 @@ namespace LTRASTERCONVIEWLib
         /// When bCleanImages is set, the cell's images are released along with the cell. Otherwise
         /// they are left to whoever else holds them.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short RemoveCell([System.Runtime.InteropServices.In()] int lCellIndex, bool bCleanImages, [System.Runtime.InteropServices.In()] int lFlag);
         
@@ -408,7 +408,7 @@ namespace LTRASTERCONVIEWLib
         /// The returned object is a runtime callable wrapper around the viewer's own magnifying
         /// glass action. Any setting made through it applies to the viewer that handed it out.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(16)))]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         LEADMagnifyGlassAction MagnifyGlassAction();
@@ -418,7 +418,7 @@ namespace LTRASTERCONVIEWLib
         /// RemoveCell can shift which cell sits at a given index, so fetch the cell again after any
         /// of them rather than reusing an index kept from earlier.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(17)))]
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         LEADRasterContainerCell Cell([System.Runtime.InteropServices.In()] int Index);
@@ -427,7 +427,7 @@ namespace LTRASTERCONVIEWLib
         /// The window level action is the only one shown whose SetAction and GetAction take both a
         /// cell and a sub-cell index.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(18)))]
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         LEADWindowLevelAction WindowLevelAction();
@@ -436,22 +436,22 @@ namespace LTRASTERCONVIEWLib
         /// The alpha action's class signature also takes a sub-cell index, in the same way as the
         /// window level action.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         LEADAlphaAction AlphaAction();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         LEADOffsetAction OffsetAction();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(21)))]
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         LEADScaleAction ScaleAction();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(22)))]
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         LEADStackAction StackAction();
@@ -460,7 +460,7 @@ namespace LTRASTERCONVIEWLib
         /// The properties object is marshaled as a COM interface pointer. The lFlag value is passed
         /// to the native side unchanged.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(23)))]
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetContainerProperties([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LEADContainerViewerProperties pContainerViewerProperties, [System.Runtime.InteropServices.In()] int lFlag);
         
@@ -468,7 +468,7 @@ namespace LTRASTERCONVIEWLib
         /// Like SetContainerProperties, this takes a caller-supplied properties object instead of
         /// returning a new one. The caller must create that object before the call.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(24)))]
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetContainerProperties([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] LEADContainerViewerProperties pContainerViewerProperties, [System.Runtime.InteropServices.In()] int lFlag);
         
@@ -476,7 +476,7 @@ namespace LTRASTERCONVIEWLib
         /// The action ID picks which owner-defined action is returned. Each ID gets its own
         /// LEADOwnerAction, so setting up one ID leaves the others unchanged.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(25)))]
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         LEADOwnerAction OwnerAction([System.Runtime.InteropServices.In()] int lActionID);
@@ -485,33 +485,33 @@ namespace LTRASTERCONVIEWLib
     /// <summary>
     /// ILEADScaleAction 接口
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("00140D1E-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ILEADScaleAction
     {
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetKeyboardAction([System.Runtime.InteropServices.In()] MouseDirectionConstants Direction);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetMouseButtonAction([System.Runtime.InteropServices.In()] MouseButtonConstants MouseButton, [System.Runtime.InteropServices.In()] int lFlags);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short ActivateAction(bool bActive, [System.Runtime.InteropServices.In()] int lFlags);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetAction([System.Runtime.InteropServices.In()] int lCellIndex, ActionLevelConstants ActionLevel);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetAction([System.Runtime.InteropServices.In()] int lCellIndex, ActionLevelConstants ActionLevel);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetKeyboardAction([System.Runtime.InteropServices.In()] MouseDirectionConstants Direction, [System.Runtime.InteropServices.In()] int lFlags);
     }
@@ -519,33 +519,33 @@ namespace LTRASTERCONVIEWLib
     /// <summary>
     /// ILEADStackAction 接口
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("00140D20-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ILEADStackAction
     {
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetKeyboardAction([System.Runtime.InteropServices.In()] MouseDirectionConstants Direction);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetMouseButtonAction([System.Runtime.InteropServices.In()] MouseButtonConstants MouseButton, [System.Runtime.InteropServices.In()] int lFlags);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short ActivateAction(bool bActive, [System.Runtime.InteropServices.In()] int lFlags);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetAction([System.Runtime.InteropServices.In()] int lCellIndex, ActionLevelConstants ActionLevel);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetAction([System.Runtime.InteropServices.In()] int lCellIndex, ActionLevelConstants ActionLevel);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetKeyboardAction([System.Runtime.InteropServices.In()] MouseDirectionConstants Direction, [System.Runtime.InteropServices.In()] int lFlags);
     }
@@ -553,7 +553,7 @@ namespace LTRASTERCONVIEWLib
     /// <summary>
     /// ILEADWindowLevelAction 接口
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("00140D18-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ILEADWindowLevelAction
@@ -563,15 +563,15 @@ namespace LTRASTERCONVIEWLib
         /// This interface's DispIds start at 9, not 5 as in the other actions. They must keep these
         /// exact values to reach the right native members.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(9)))]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetKeyboardAction([System.Runtime.InteropServices.In()] MouseDirectionConstants Direction);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetMouseButtonAction([System.Runtime.InteropServices.In()] MouseButtonConstants MouseButton, [System.Runtime.InteropServices.In()] int lFlags);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short ActivateAction(bool bActive, [System.Runtime.InteropServices.In()] int lFlags);
         
@@ -579,18 +579,18 @@ namespace LTRASTERCONVIEWLib
         /// lSubCellIndex picks a frame within the cell given by lCellIndex. Both indexes together
         /// with ActionLevel name the target.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(14)))]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetAction([System.Runtime.InteropServices.In()] int lCellIndex, [System.Runtime.InteropServices.In()] int lSubCellIndex, ActionLevelConstants ActionLevel);
         
         /// <summary>
         /// Pass the same three values given to SetAction to read that setting back.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(15)))]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetAction([System.Runtime.InteropServices.In()] int lCellIndex, [System.Runtime.InteropServices.In()] int lSubCellIndex, ActionLevelConstants ActionLevel);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(16)))]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetKeyboardAction([System.Runtime.InteropServices.In()] MouseDirectionConstants Direction, [System.Runtime.InteropServices.In()] int lFlags);
     }
@@ -699,7 +699,7 @@ namespace LTRASTERCONVIEWLib
     /// LEADAlphaActionClass COM 类
     /// </summary>
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("00140D1D-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public class LEADAlphaActionClass : ILEADAlphaAction, LEADAlphaAction
@@ -710,15 +710,15 @@ namespace LTRASTERCONVIEWLib
         /// interface. Its DispId and signature must stay the same as in the interface it
         /// implements.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short SetKeyboardAction(MouseDirectionConstants Direction);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short SetMouseButtonAction(MouseButtonConstants MouseButton, [System.Runtime.InteropServices.In()] int lFlags);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short ActivateAction(bool bActive, [System.Runtime.InteropServices.In()] int lFlags);
         
@@ -726,15 +726,15 @@ namespace LTRASTERCONVIEWLib
         /// This signature includes a sub-cell index. Keep it in step with the LEADAlphaAction
         /// interface it implements, or the class no longer matches that interface.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short SetAction([System.Runtime.InteropServices.In()] int lCellIndex, [System.Runtime.InteropServices.In()] int lSubCellIndex, ActionLevelConstants ActionLevel);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetAction([System.Runtime.InteropServices.In()] int lCellIndex, [System.Runtime.InteropServices.In()] int lSubCellIndex, ActionLevelConstants ActionLevel);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetKeyboardAction(MouseDirectionConstants Direction, [System.Runtime.InteropServices.In()] int lFlags);
     }
@@ -744,13 +744,13 @@ namespace LTRASTERCONVIEWLib
     /// hands to SetContainerProperties and GetContainerProperties.
     /// </summary>
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("00140D27-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public class LEADContainerViewerPropertiesClass : ILEADContainerViewerProperties, LEADContainerViewerProperties
     {
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         public virtual extern int RowCount
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -759,7 +759,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern int ColumnCount
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -768,7 +768,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         public virtual extern uint EmptyCellBackgroundColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -777,7 +777,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         public virtual extern uint BackgroundColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -786,7 +786,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         public virtual extern uint TextColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -795,7 +795,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         public virtual extern uint ShadowColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -804,7 +804,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         public virtual extern uint RulerInColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -813,7 +813,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
         public virtual extern uint RulerOutColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -822,7 +822,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(9)))]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
         public virtual extern uint ActiveCellBorderColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -831,7 +831,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         public virtual extern uint NonActiveCellBorderColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -840,7 +840,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         public virtual extern uint ActiveSubCellBorderColor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -849,7 +849,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         public virtual extern int DefaultCursor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -858,7 +858,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(13)))]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
         public virtual extern int VerticalResizeCursor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -867,7 +867,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(14)))]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
         public virtual extern int HorizontalResizeCursor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -876,7 +876,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(15)))]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
         public virtual extern int BothResizeCursor
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -885,7 +885,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(16)))]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
         public virtual extern bool AutoScroll
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -894,7 +894,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(17)))]
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
         public virtual extern CellsMaintenanceConstants CellMaintenance
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -903,7 +903,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(18)))]
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
         public virtual extern bool ShowFreezeText
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -912,7 +912,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
         public virtual extern BorderStyleConstants CellBorderStyle
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -921,7 +921,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
         public virtual extern CellsTextQualityConstants TextQuality
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -930,7 +930,7 @@ namespace LTRASTERCONVIEWLib
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(21)))]
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
         public virtual extern RulerStyleConstants RulerStyle
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -953,19 +953,19 @@ namespace LTRASTERCONVIEWLib
         /// This takes no lFlags, matching ILEADMagnifyGlassAction. Adding a parameter here alone
         /// breaks the interface mapping.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short SetMouseButtonAction(MouseButtonConstants MouseButton);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short ActivateAction(bool bActive, [System.Runtime.InteropServices.In()] int lFlags);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short SetAction();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetAction();
     }
@@ -974,33 +974,33 @@ namespace LTRASTERCONVIEWLib
     /// LEADOffsetActionClass COM 类
     /// </summary>
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("00140D1B-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public class LEADOffsetActionClass : ILEADOffsetAction, LEADOffsetAction
     {
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short SetKeyboardAction(MouseDirectionConstants Direction);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short SetMouseButtonAction(MouseButtonConstants MouseButton, [System.Runtime.InteropServices.In()] int lFlags);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short ActivateAction(bool bActive, [System.Runtime.InteropServices.In()] int lFlags);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short SetAction([System.Runtime.InteropServices.In()] int lCellIndex, ActionLevelConstants ActionLevel);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetAction([System.Runtime.InteropServices.In()] int lCellIndex, ActionLevelConstants ActionLevel);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetKeyboardAction(MouseDirectionConstants Direction, [System.Runtime.InteropServices.In()] int lFlags);
     }
@@ -1009,33 +1009,33 @@ namespace LTRASTERCONVIEWLib
     /// LEADOwnerActionClass COM 类
     /// </summary>
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("00140D25-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public class LEADOwnerActionClass : ILEADOwnerAction, LEADOwnerAction
     {
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short SetKeyboardAction(MouseDirectionConstants Direction);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short SetMouseButtonAction(MouseButtonConstants MouseButton, [System.Runtime.InteropServices.In()] int lFlags);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short ActivateAction(bool bActive, [System.Runtime.InteropServices.In()] int lFlag);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short SetAction();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetAction();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short GetKeyboardAction(MouseDirectionConstants Direction, [System.Runtime.InteropServices.In()] int lFlags);
     }
@@ -1053,7 +1053,7 @@ namespace LTRASTERCONVIEWLib
         /// The class member forwards to the same DispId 14 as the interface. Calling it through
         /// either one reaches the same native member.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(14)))]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short RepositionCell([System.Runtime.InteropServices.In()] int lTargetCellIndex);
         
@@ -1061,7 +1061,7 @@ namespace LTRASTERCONVIEWLib
         /// The BSTR made from String lasts only for this call. The native side cannot keep the
         /// pointer afterwards.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(15)))]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short AddTag([System.Runtime.InteropServices.In()] int lRow, CellAlignConstants Align, CellTagConstants TagType, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string String, [System.Runtime.InteropServices.In()] int lFlag);
         
@@ -1069,7 +1069,7 @@ namespace LTRASTERCONVIEWLib
         /// This mirrors the interface method. The raster list must still expose IDispatch when
         /// called through the class.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(16)))]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short InsertBitmapList([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pRasterList, bool bCleanImages, [System.Runtime.InteropServices.In()] int lFlag);
     }

@@ -36,7 +36,7 @@ namespace LTRASTERCONVIEWLib
         public int m_dwCookie;
 
         // Methods
-        public void MouseWheel(short a, short b, float c, float d, int e, int f)
+        public void MouseWheel(short nDelta, short Shift, float x, float y, int lActionID, int lCount)
         {
             // Each forwarder checks for null first. An event raised with no handler attached then
             // does nothing instead of throwing a NullReferenceException back into the component.
@@ -44,61 +44,61 @@ namespace LTRASTERCONVIEWLib
             {
                 // The six arguments are passed through in the same order and unchanged. The
                 // argument meanings belong to the delegate type, and no conversion happens here.
-                m_MouseWheelDelegate(a, b, c, d, e, f);
+                m_MouseWheelDelegate(nDelta, Shift, x, y, lActionID, lCount);
             }
         }
 
-        public void MouseUp(short a, short b, float c, float d, int e, int f)
+        public void MouseUp(short Button, short Shift, float x, float y, int lActionID, int lCount)
         {
             if (m_MouseUpDelegate != null)
             {
-                m_MouseUpDelegate(a, b, c, d, e, f);
+                m_MouseUpDelegate(Button, Shift, x, y, lActionID, lCount);
             }
         }
 
-        public void MouseDown(short a, short b, float c, float d, int e, int f)
+        public void MouseDown(short Button, short Shift, float x, float y, int lActionID, int lCount)
         {
             if (m_MouseDownDelegate != null)
             {
-                m_MouseDownDelegate(a, b, c, d, e, f);
+                m_MouseDownDelegate(Button, Shift, x, y, lActionID, lCount);
             }
         }
 
-        public void MouseMove(short a, short b, float c, float d, int e, int f)
+        public void MouseMove(short Button, short Shift, float x, float y, int lActionID, int lCount)
         {
             if (m_MouseMoveDelegate != null)
             {
-                m_MouseMoveDelegate(a, b, c, d, e, f);
+                m_MouseMoveDelegate(Button, Shift, x, y, lActionID, lCount);
             }
         }
 
         /// <summary>
         /// Key events carry two shorts and two ints, passed through as they arrive.
         /// </summary>
-        public void KeyUp(short a, short b, int c, int d)
+        public void KeyUp(short KeyCode, short Shift, int lActionID, int lCount)
         {
             if (m_KeyUpDelegate != null)
             {
-                m_KeyUpDelegate(a, b, c, d);
+                m_KeyUpDelegate(KeyCode, Shift, lActionID, lCount);
             }
         }
 
-        public void KeyDown(short a, short b, int c, int d)
+        public void KeyDown(short KeyCode, short Shift, int lActionID, int lCount)
         {
             if (m_KeyDownDelegate != null)
             {
-                m_KeyDownDelegate(a, b, c, d);
+                m_KeyDownDelegate(KeyCode, Shift, lActionID, lCount);
             }
         }
 
         /// <summary>
         /// Cell tag events carry six ints, passed through unchanged.
         /// </summary>
-        public void CellTag(int a, int b, int c, int d, int e, int f)
+        public void CellTag(int hDC, int lCellIndex, int lLeft, int lTop, int lWidth, int lHeight)
         {
             if (m_CellTagDelegate != null)
             {
-                m_CellTagDelegate(a, b, c, d, e, f);
+                m_CellTagDelegate(hDC, lCellIndex, lLeft, lTop, lWidth, lHeight);
             }
         }
 
@@ -122,11 +122,11 @@ namespace LTRASTERCONVIEWLib
             }
         }
 
-        public void KeyPress(short a)
+        public void KeyPress(short KeyAscii)
         {
             if (m_KeyPressDelegate != null)
             {
-                m_KeyPressDelegate(a);
+                m_KeyPressDelegate(KeyAscii);
             }
         }
 

@@ -424,7 +424,7 @@ namespace LTRASTERCONVIEWLib
         LEADRasterContainerCell Cell([System.Runtime.InteropServices.In()] int Index);
         
         /// <summary>
-        /// The window level action is the only one shown whose SetAction and GetAction take both a
+        /// Like the alpha action, the window level action has SetAction and GetAction that take both a
         /// cell and a sub-cell index.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(18)]

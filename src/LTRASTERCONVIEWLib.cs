@@ -7,7 +7,7 @@ using System.Security.Permissions;
 
 namespace LTRASTERCONVIEWLib
 {
-    #region Event Interfaces
+    #region Event Helpers
 
     /// <summary>
     /// Receives the component's events through COM and forwards each one to the matching delegate
@@ -291,7 +291,7 @@ namespace LTRASTERCONVIEWLib
         }
     }
 
-    #endregion // Event Interfaces and Helpers
+    #endregion // Event Helpers
 
     #region Enums
 
@@ -445,5 +445,5 @@ namespace LTRASTERCONVIEWLib
         #endregion
     }
 
-    #endregion // ILEADAlphaAction
+    #endregion // Primary COM-Style Interfaces
 }
